@@ -4,6 +4,12 @@ using UnityEngine;
 [Serializable]
 public partial class Background : MonoBehaviour
 {
+    public float speed;
+    public float speedy;
+    public bool followCam;
+    private float camPos;
+    private float camPoy;
+
     public Background()
     {
     }
